@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public partial class YashikTV : MonoBehaviour
+{
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        _animator = GetComponent<Animator>();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+        // IsAnima works as a one-shot request, cleared below after firing.
+        if (IsAnima.activeSelf == true)
+        {
+            // Запускаем анимацию
+            _animator.SetBool("TV", true);
+            IsAnima.SetActive(false);
+        }
+    }
+
+
+    /// <summary>
+    /// Any collider entering shows the button; no tag is checked.
+    /// </summary>
+    void OnTriggerEnter(Collider collider)
+    {
+        Button.SetActive(true);
+    }
+    void OnTriggerExit(Collider collider)
+    {
+        Button.SetActive(false);
+    }
+}
