@@ -67,12 +67,7 @@ public static class Host
         if (step == "enter" || step == "exit")
             script.gameObject.SendMessage(step == "enter" ? "OnTriggerEnter" : "OnTriggerExit", player);
         else if (pair[0] == "update")
-        {
-            var seconds = pair.Length > 1 ? Number(pair[1]) : 1f / 60;
-            Time.deltaTime = seconds;
-            Time.realtimeSinceStartup += seconds;
-            script.gameObject.SendMessage("Update");
-        }
+            Frame(script, pair.Length > 1 ? Number(pair[1]) : 1f / 60);
         else if ((step[0] == '+' || step[0] == '-') && Field(script, step.Substring(1)) is GameObject obj)
             obj.SetActive(step[0] == '+');
         else if (pair.Length == 2 && type.GetField(pair[0]) is FieldInfo field)
@@ -88,6 +83,14 @@ public static class Host
             method.Invoke(script, null);
         else return false;
         return true;
+    }
+
+    // One frame of that length: real time advances by as much.
+    public static void Frame(MonoBehaviour script, float seconds)
+    {
+        Time.deltaTime = seconds;
+        Time.realtimeSinceStartup += seconds;
+        script.gameObject.SendMessage("Update");
     }
 
     static float Number(string text) => float.Parse(text, CultureInfo.InvariantCulture);

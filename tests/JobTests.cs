@@ -16,12 +16,7 @@ public class JobTests
     static void Send(MonoBehaviour script, string message) =>
         script.gameObject.SendMessage(message, new GameObject("Player").AddComponent<Collider>());
 
-    static void Frame(MonoBehaviour script, float seconds)
-    {
-        Time.deltaTime = seconds;
-        Time.realtimeSinceStartup += seconds;
-        Send(script, "Update");
-    }
+    static void Frame(MonoBehaviour script, float seconds) => Host.Frame(script, seconds);
 
     [Fact]
     public void MainMenuStartsTheLevelSetInLevel()
@@ -310,7 +305,7 @@ public class JobTests
     public void TheEndLoadsScene5OnEntry()
     {
         Application.LoadLevel(0);
-        var end = new GameObject("TheEnd").AddComponent<TheEnd>();
+        var end = Build<TheEnd>();
         Send(end, "OnTriggerEnter");
         Assert.Equal(5, Application.loadedLevel);
     }
