@@ -1,4 +1,4 @@
-// The start: a short host that does the engine's part for one script of Assembly-CSharp, on the stand-in in stubs/.
+// A short host that does the engine's part for one script of Assembly-CSharp, on the stand-in in stubs/.
 // dotnet run --project example -- SCRIPT [STEP...]; the README lists the steps.
 using System;
 using System.Collections.Generic;

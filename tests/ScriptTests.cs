@@ -1,5 +1,5 @@
-// One test a job of shared/JOBS.md, then the branches the jobs rest on. Each script is put on a GameObject
-// with an Animator by the start's Host, as the engine would, and driven with SendMessage.
+// A test for each thing the scripts do, then the branches those rest on. Each script is put on a GameObject
+// with an Animator by the example's Host, as the engine would, and driven with SendMessage.
 using System;
 using UnityEngine;
 using Xunit;
@@ -7,7 +7,7 @@ using Xunit;
 // The engine's settings (scene, quality, time) are static.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests
+public class ScriptTests
 {
     static T Build<T>() where T : MonoBehaviour => (T)Host.Build(typeof(T));
 
