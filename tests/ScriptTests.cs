@@ -16,8 +16,6 @@ public class ScriptTests
     static void Send(MonoBehaviour script, string message) =>
         script.gameObject.SendMessage(message, new GameObject("Player").AddComponent<Collider>());
 
-    static void Frame(MonoBehaviour script, float seconds) => Host.Frame(script, seconds);
-
     [Fact]
     public void MainMenuStartsTheLevelSetInLevel()
     {
@@ -107,10 +105,10 @@ public class ScriptTests
         Send(openable, "Start");
         Send(openable, "OnTriggerEnter");
         Assert.True(button.activeSelf);
-        Frame(openable, 0.1f);
+        Host.Frame(openable, 0.1f);
         Assert.False(Bool(openable, name));
         request.SetActive(true);
-        Frame(openable, 0.1f);
+        Host.Frame(openable, 0.1f);
         Assert.True(Bool(openable, name));
         Assert.False(request.activeSelf);
         Send(openable, "OnTriggerExit");
@@ -123,7 +121,7 @@ public class ScriptTests
         var ss1 = Build<SS1>();
         Send(ss1, "Start");
         ss1.IsAnima.SetActive(true);
-        Frame(ss1, 0.1f);
+        Host.Frame(ss1, 0.1f);
         Assert.True(Bool(ss1, "isopenSS1"));
         Assert.False(ss1.IsAnima.activeSelf);
     }
@@ -154,7 +152,7 @@ public class ScriptTests
         Send(safe, "OnTriggerEnter");
         Assert.True(safe.Button.activeSelf);
         safe.IsAnima.SetActive(true);
-        Frame(safe, 0.1f);
+        Host.Frame(safe, 0.1f);
         Assert.True(Bool(safe, "isopenS"));
     }
 
@@ -169,16 +167,16 @@ public class ScriptTests
         GameObject closed = Host.Field(keyDoor, "Door" + n), open = Host.Field(keyDoor, "DoorO" + n);
         closed.SetActive(true);
         Host.Field(keyDoor, "Text").SetActive(true);
-        Frame(keyDoor, 0.1f);
+        Host.Frame(keyDoor, 0.1f);
         Assert.True(closed.activeSelf);
         Assert.False(open.activeSelf);
         Host.Field(keyDoor, "m" + n).SetActive(true);
-        Frame(keyDoor, 0.1f);
+        Host.Frame(keyDoor, 0.1f);
         Assert.False(closed.activeSelf);
         Assert.True(open.activeSelf);
         Host.Field(keyDoor, "Text").SetActive(false);
         Host.Field(keyDoor, "Text1").SetActive(true);
-        Frame(keyDoor, 0.1f);
+        Host.Frame(keyDoor, 0.1f);
         Assert.True(closed.activeSelf);
         Assert.False(open.activeSelf);
     }
@@ -200,19 +198,19 @@ public class ScriptTests
         var stages = new[] { hunt.P0, hunt.P1, hunt.P2, hunt.P3, hunt.P4, hunt.P5, hunt.P6, hunt.P7, hunt.P8, hunt.P9 };
         hunt.P0.SetActive(true);
         hunt.LabelP.SetActive(true);
-        Frame(hunt, 0.1f);
+        Host.Frame(hunt, 0.1f);
         Assert.True(hunt.P0.activeSelf);
         for (var stage = 1; stage < stages.Length; stage++)
         {
             hunt.Nashel.SetActive(true);
-            Frame(hunt, 0.1f);
+            Host.Frame(hunt, 0.1f);
             Assert.Equal(stage, Array.FindIndex(stages, p => p.activeSelf));
             Assert.Equal(stage, Array.FindLastIndex(stages, p => p.activeSelf));
             Assert.False(hunt.Nashel.activeSelf);
             Assert.False(hunt.Safe.activeSelf);
         }
         hunt.Nashel.SetActive(true);
-        Frame(hunt, 0.1f);
+        Host.Frame(hunt, 0.1f);
         Assert.False(hunt.LabelP.activeSelf);
         Assert.True(hunt.Safe.activeSelf);
         Assert.True(hunt.RunToSafe1.activeSelf);
@@ -224,12 +222,12 @@ public class ScriptTests
         var wardrobe = Build<ShcafScrimer>();
         wardrobe.ShcafUsual.SetActive(true);
         Send(wardrobe, "Start");
-        Frame(wardrobe, 20);
+        Host.Frame(wardrobe, 20);
         Assert.True(wardrobe.ShcafUsual.activeSelf);
         wardrobe.TimeShcafDrop1.SetActive(true);
-        Frame(wardrobe, 6);
+        Host.Frame(wardrobe, 6);
         Assert.True(wardrobe.ShcafUsual.activeSelf);
-        Frame(wardrobe, 4);
+        Host.Frame(wardrobe, 4);
         Assert.False(wardrobe.ShcafUsual.activeSelf);
         Assert.True(wardrobe.ShcafAnim.activeSelf);
         Assert.False(wardrobe.TimeShcafDrop1.activeSelf);
@@ -240,10 +238,10 @@ public class ScriptTests
     {
         var spider = Build<Spider>();
         spider.Stena.position = new Vector3(3, 4, 0);
-        Frame(spider, 1);
+        Host.Frame(spider, 1);
         Assert.Equal(0, spider.transform.position.x);
         spider.ScrimerValue.SetActive(true);
-        Frame(spider, 1);
+        Host.Frame(spider, 1);
         Assert.Equal(0.6f, spider.transform.position.x, 4);
         Assert.Equal(0.8f, spider.transform.position.y, 4);
     }
@@ -294,10 +292,10 @@ public class ScriptTests
     {
         Application.LoadLevel(0);
         var melvidex = Build<Melvidex>();
-        Frame(melvidex, 0.1f);
+        Host.Frame(melvidex, 0.1f);
         Assert.Equal(0, Application.loadedLevel);
         melvidex.Aq.SetActive(true);
-        Frame(melvidex, 0.1f);
+        Host.Frame(melvidex, 0.1f);
         Assert.Equal(6, Application.loadedLevel);
     }
 
@@ -317,7 +315,7 @@ public class ScriptTests
         camera.rotate_amount = 10;
         camera.transform.rotation = Quaternion.Euler(5, 30, 0);
         Time.realtimeSinceStartup = 0;
-        Frame(camera, 1);
+        Host.Frame(camera, 1);
         Assert.Equal(30 + 10 * MathF.Sin(1), camera.transform.eulerAngles.y, 3);
         Assert.Equal(5, camera.transform.eulerAngles.x);
     }
